@@ -1,4 +1,3 @@
-using NnsCtl;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
